@@ -21,7 +21,7 @@ public class LegendLevelController : UnityEngine.MonoBehaviour {
         UnityEngine.PlayerPrefs.Save();
     }
 
-    public void LoadLevel( string level) {
+    public void LoadLevel(string level) {
         UnityEngine.Application.LoadLevel(level);
     }
 
@@ -38,7 +38,7 @@ public class LegendLevelController : UnityEngine.MonoBehaviour {
         LoadLevel("PreloaderScene");
     }
 
-    public void LoadLevelWithWait( string level,   float waittime) {
+    public void LoadLevelWithWait(string level, float waittime) {
         UnityEngine.Application.LoadLevel(level);
     }
 
