@@ -1,8 +1,6 @@
 public class LegendLevelController : UnityEngine.MonoBehaviour {
     protected int gameStep;
 
-    public LegendLevelController() {}
-
     private void Awake() {
         // Runs in Awake so the language is checked before Start.
         LanguageController.TestLang();
